@@ -1,0 +1,11 @@
+namespace DorroBex {
+	/// <summary>
+	/// The range of values that an axis spans.
+	/// </summary>
+	public class Axis {
+		#region Properties
+		public float Min { get; set; }
+		public float Max { get; set; }
+		#endregion
+	}
+}

@@ -1,0 +1,12 @@
+using System.Drawing;
+
+namespace DorroBex {
+	/// <summary>
+	/// The chart style; PlotArea is where the series are drawn.
+	/// </summary>
+	public class ChartStyle {
+		#region Properties
+		public Rectangle PlotArea { get; set; }
+		#endregion
+	}
+}

@@ -1,0 +1,7 @@
+namespace DorroBex {
+	/// <summary>
+	/// The horizontal axis.
+	/// </summary>
+	public class XAxis : Axis {
+	}
+}

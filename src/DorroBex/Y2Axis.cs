@@ -1,0 +1,7 @@
+namespace DorroBex {
+	/// <summary>
+	/// The secondary vertical axis.
+	/// </summary>
+	public class Y2Axis : Axis {
+	}
+}

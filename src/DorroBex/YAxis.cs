@@ -1,0 +1,7 @@
+namespace DorroBex {
+	/// <summary>
+	/// The primary vertical axis.
+	/// </summary>
+	public class YAxis : Axis {
+	}
+}
