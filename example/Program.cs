@@ -22,5 +22,6 @@ static class Program {
 		var writer = new XmlTextWriter(Console.Out);
 		dc.ToXml(writer);
 		writer.Flush();
+		Console.WriteLine();
 	}
 }
