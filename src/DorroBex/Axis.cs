@@ -3,9 +3,7 @@ namespace DorroBex {
 	/// The range of values that an axis spans.
 	/// </summary>
 	public class Axis {
-		#region Properties
 		public float Min { get; set; }
 		public float Max { get; set; }
-		#endregion
 	}
 }

@@ -5,8 +5,6 @@ namespace DorroBex {
 	/// The chart style; PlotArea is where the series are drawn.
 	/// </summary>
 	public class ChartStyle {
-		#region Properties
 		public Rectangle PlotArea { get; set; }
-		#endregion
 	}
 }
