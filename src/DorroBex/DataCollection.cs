@@ -69,7 +69,7 @@ namespace DorroBex {
 			// smoothing set by a series stay local to this call.
 			var gs = g.Save();
 			var ocg = g.Clip;
-			g.Clip = new Region(cs.PlotArea);
+			g.SetClip(cs.PlotArea);
 			foreach (var ds in Series) {
 				// Series flagged as Y2 data are scaled against the secondary axis, all others
 				// against the primary Y axis.
@@ -78,6 +78,7 @@ namespace DorroBex {
 			}
 			g.Restore(gs);
 			g.Clip = ocg;
+			ocg.Dispose();
 			// Smoothing is forced off afterwards so later drawing on the same Graphics is not
 			// antialiased.
 			g.SmoothingMode = SmoothingMode.None;
