@@ -68,7 +68,7 @@ namespace DorroBex {
 			// The graphics state and clip are saved here so the clip to the plot area and any
 			// smoothing set by a series stay local to this call.
 			var gs = g.Save();
-			var ocg = g.Clip;
+			var oldClip = g.Clip;
 			g.SetClip(cs.PlotArea);
 			foreach (var ds in Series) {
 				// Series flagged as Y2 data are scaled against the secondary axis, all others
@@ -77,8 +77,8 @@ namespace DorroBex {
 				ds.DrawSeries(g, cs, xa, a);
 			}
 			g.Restore(gs);
-			g.Clip = ocg;
-			ocg.Dispose();
+			g.Clip = oldClip;
+			oldClip.Dispose();
 			// Smoothing is forced off afterwards so later drawing on the same Graphics is not
 			// antialiased.
 			g.SmoothingMode = SmoothingMode.None;
