@@ -73,8 +73,7 @@ namespace DorroBex {
 			foreach (var ds in Series) {
 				// Series flagged as Y2 data are scaled against the secondary axis, all others
 				// against the primary Y axis.
-				var a = ds.IsY2Data ? y2a : (Axis)ya;
-				ds.DrawSeries(g, cs, xa, a);
+				ds.DrawSeries(g, cs, xa, ds.IsY2Data ? y2a : (Axis)ya);
 			}
 			g.Restore(gs);
 			g.Clip = oldClip;
