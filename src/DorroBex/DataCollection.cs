@@ -123,7 +123,6 @@ namespace DorroBex {
 			}
 			writer.WriteEndElement();
 		}
+		#endregion
 	}
-
-	#endregion
 }
